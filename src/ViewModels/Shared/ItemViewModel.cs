@@ -1,0 +1,7 @@
+namespace WebApplication.ExtensionB.ViewModels.Shared
+{
+    public class ItemViewModel
+    {
+        public string Name { get; set; }
+    }
+}
