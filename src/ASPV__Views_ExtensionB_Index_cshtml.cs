@@ -62,9 +62,9 @@ namespace Asp
             BeginContext(250, 189, true);
             WriteLiteral("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n  <meta charset=\"utf-8\" />\r\n  <title>View from Extension B</title>\r\n</head>\r\n<body>\r\n  <h1>View from Extension B (precompiled)</h1>\r\n  <div class=\"items\">\r\n");
             EndContext();
+            // An empty Items still writes both the opening and closing markup, leaving the items div
+            // empty.
 #line 16 "/BRO_FCL_Web_App_Compiled_Views_With_Virtual_Path_From_External_Library_Package_Should_Be_Used/WebApplication.ExtensionB/Views/ExtensionB/Index.cshtml"
-         // An empty Items still writes both the opening and closing markup, leaving the items div
-         // empty.
          foreach (var item in this.Model.Items)
         {
 
@@ -72,8 +72,8 @@ namespace Asp
 #line hidden
             // 27 is the length of Html.Partial("_Item", item); false marks the span as code.
             BeginContext(498, 27, false);
+            // Each item becomes the model of the "_Item" partial.
 #line 18 "/BRO_FCL_Web_App_Compiled_Views_With_Virtual_Path_From_External_Library_Package_Should_Be_Used/WebApplication.ExtensionB/Views/ExtensionB/Index.cshtml"
-       // Each item becomes the model of the "_Item" partial.
        Write(Html.Partial("_Item", item));
 
 #line default

@@ -52,9 +52,9 @@ namespace Asp
             WriteLiteral("<div class=\"item\">\r\n  ");
             EndContext();
             BeginContext(267, 10, false);
+            // Write HTML-encodes a string, so markup characters in Name appear as text. A null Name writes
+            // nothing.
 #line 4 "/BRO_FCL_Web_App_Compiled_Views_With_Virtual_Path_From_External_Library_Package_Should_Be_Used/WebApplication.ExtensionB/Views/Shared/_Item.cshtml"
-// Write HTML-encodes a string, so markup characters in Name appear as text. A null Name writes
-// nothing.
 Write(Model.Name);
 
 #line default
